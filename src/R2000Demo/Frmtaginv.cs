@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using UHFRFIDAPI;
+using yw_Data_Cover;
 
 namespace R2000Demo
 {
@@ -177,8 +178,8 @@ namespace R2000Demo
                 ret = UHFRFID_API.UHF_RFID_inventory_multreadtag(ant_stat, EPC_data, ref EPClen, tid, ref TidLen, ref rssi, ref ant, 100);
                 if (ret == 0)       //指令成功
                 {
-                    EPC_str = UHFRFID_API.HEXFormatString(EPC_data, EPClen);
-                    TID_str = UHFRFID_API.HEXFormatString(tid, TidLen);
+                    EPC_str = BasicType.HEXFormatString(EPC_data, EPClen);
+                    TID_str = BasicType.HEXFormatString(tid, TidLen);
 
                     
                     tag.epcid = EPC_str;
@@ -339,8 +340,8 @@ namespace R2000Demo
             ret = UHFRFID_API.UHF_RFID_inventory_tag(ant_stat, EPC_data, ref EPClen, tid, ref TidLen, ref rssi, ref ant, 100);
             if (ret == 0)       //指令成功
             {
-                EPC_str = UHFRFID_API.HEXFormatString(EPC_data, EPClen);
-                TID_str = UHFRFID_API.HEXFormatString(tid, TidLen);
+                EPC_str = BasicType.HEXFormatString(EPC_data, EPClen);
+                TID_str = BasicType.HEXFormatString(tid, TidLen);
 
                 tag.epcid = EPC_str;
                 tag.tid = TID_str;
