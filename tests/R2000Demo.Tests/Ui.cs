@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+// The forms share the main window that PrintfMsg writes to and the one reader, so the tests run
+// one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace R2000Demo.Tests
+{
+    /// <summary>
+    /// Finds the forms' controls by their designer names and reads the main window's messages.
+    /// </summary>
+    static class Ui
+    {
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        public static ListBox.ObjectCollection Messages(frmmain main)
+        {
+            return Find<ListBox>(main, "listBox_Msg").Items;
+        }
+
+        public static string LastMessage(frmmain main)
+        {
+            ListBox.ObjectCollection items = Messages(main);
+            return items.Count == 0 ? null : (string)items[items.Count - 1];
+        }
+
+        /// <summary>
+        /// Writes a field file for the reader stand-in and points R2000_READER at it.
+        /// </summary>
+        public static void Field(params string[] lines)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "r2000-test-field.txt");
+            File.WriteAllLines(path, lines);
+            Environment.SetEnvironmentVariable("R2000_READER", path);
+        }
+    }
+}
