@@ -346,6 +346,7 @@ namespace R2000Demo
             this.cB_TagFocus.TabIndex = 38;
             this.cB_TagFocus.Text = "TagFocus";
             this.cB_TagFocus.UseVisualStyleBackColor = true;
+            this.cB_TagFocus.CheckedChanged += new System.EventHandler(this.cB_TagFocus_CheckedChanged);
             // 
             // cB_FastID
             // 
@@ -356,6 +357,7 @@ namespace R2000Demo
             this.cB_FastID.TabIndex = 37;
             this.cB_FastID.Text = "FastID";
             this.cB_FastID.UseVisualStyleBackColor = true;
+            this.cB_FastID.CheckedChanged += new System.EventHandler(this.cB_FastID_CheckedChanged);
             // 
             // cB_OutLineClear
             // 
