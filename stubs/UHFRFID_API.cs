@@ -49,6 +49,7 @@ namespace UHFRFIDAPI
         static ushort[] AntWorkTimes = { 300, 300, 300, 300 };
         static ushort MulWorkTime = 0;
         static ushort MulWaitTime = 0;
+        static ushort AntIntervalTime = 0;
 
         /// <summary>
         /// Reads the simulated field and opens the reader. Lines: "temperature 36", "rssi -68",
@@ -303,6 +304,20 @@ namespace UHFRFIDAPI
         {
             worktime = MulWorkTime;
             waittime = MulWaitTime;
+            return Opened ? 0 : 1;
+        }
+
+        public static int UHF_RFID_set_ant_interval_time(byte save, ushort time)
+        {
+            if (!Opened)
+                return 1;
+            AntIntervalTime = time;
+            return 0;
+        }
+
+        public static int UHF_RFID_get_ant_interval_time(ref ushort time)
+        {
+            time = AntIntervalTime;
             return Opened ? 0 : 1;
         }
 

@@ -144,13 +144,36 @@ namespace R2000Demo
         private void bt_AntIntTimeSet_Click(object sender, EventArgs e)
         {
             UInt16 uiWorkTime = 0;
+            int nRet = 0;
+            byte bSaveFlag = 0;
+            if (cB_IntSaveFlag.Checked == true)
+                bSaveFlag = 1;
+            else
+                bSaveFlag = 0;
             uiWorkTime = UInt16.Parse(tB_Intervaltime.Text);
+            nRet = UHFRFID_API.UHF_RFID_set_ant_interval_time(bSaveFlag, uiWorkTime);
+            if (nRet == 0)
+            {
+                frmmain.PrintfMsg("设置成功");
+            }
+            else
+            {
+                frmmain.PrintfMsg("设置失败");
+            }
         }
 
         private void bt_AntIntTimeGet_Click(object sender, EventArgs e)
         {
             UInt16 m = 0;
+            int nRet = 0;
+            nRet = UHFRFID_API.UHF_RFID_get_ant_interval_time(ref m);
+            if (nRet != 0)
+            {
+                frmmain.PrintfMsg("获取失败");
+                return;
+            }
             tB_Intervaltime.Text = m.ToString();
+            frmmain.PrintfMsg("获取成功");
             // 0 selects the Chinese status text, and any other value selects English.
             if (0 == ReaderParams.LanguageFlag)
             {
