@@ -69,11 +69,12 @@ namespace R2000Demo
             if (m_Tags.ContainsKey(s))
             {
                 // An EPC already seen keeps its first TagInfo object. Later reads change its
-                // count, RSSI, antenna and TID in place.
+                // count, RSSI, antenna, TID and time in place.
                 m_Tags[s].readcnt += 1;
                 m_Tags[s].rxrssi = tag.rxrssi;
                 m_Tags[s].antID = tag.antID;
                 m_Tags[s].tid = tag.tid;
+                m_Tags[s].times = tag.times;
             }
             else
             {
@@ -105,13 +106,12 @@ namespace R2000Demo
                     // Parses the text that tag.times.ToString() wrote into column 6. Both use the
                     // current culture, so the write and the read must keep the same format.
                     TimeSpan ts = System.DateTime.Now - DateTime.Parse(item.SubItems[6].Text);
-                    // Seconds is only the 0–59 seconds part of the span, not the total. An age of
-                    // 65 s gives Seconds 5, and 4 s to 7 s gives the grey band.
-                    if (ts.Seconds >= 4 && ts.Seconds < 8)    //超过4秒钟没有更新，将显示变为灰色
+                    // The whole age in seconds: 4 s to under 8 s gives the grey band.
+                    if (ts.TotalSeconds >= 4 && ts.TotalSeconds < 8)    //超过4秒钟没有更新，将显示变为灰色
                     {
                         item.BackColor = Color.Silver;
                     }
-                    else if (ts.Seconds >= 8)   //超过8秒钟没有更新，将对应记录从链表里删除
+                    else if (ts.TotalSeconds >= 8)   //超过8秒钟没有更新，将对应记录从链表里删除
                     {
                         // Adds the removed row's read count to RemovedTagNums so the next timer1
                         // tick still counts those reads in the rate after the row is gone.
