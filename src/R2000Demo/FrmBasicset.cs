@@ -88,7 +88,7 @@ namespace R2000Demo
                 this.groupBox7.Text = "FHSS";
                 this.groupBox3.Text = "Temperature";
                 this.groupBox1.Text = "Link Set";
-                this.groupBox4.Text = "Temperature protect";
+                this.groupBox4.Text = "EPC and TID";
                 this.cB_TxPowerSaveFlag.Text = "Saved";
                 this.cB_SaveFlag.Text = "Saved";
                 this.cB_recommandSaveFlag.Text = "Saved";
@@ -369,7 +369,7 @@ namespace R2000Demo
                 }
                 else
                 {
-                    MessageBox.Show("The Num of Freq must be less than 50", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("The Num of Freq must not exceed 32", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 }
                 return;
@@ -823,7 +823,7 @@ namespace R2000Demo
             }
             else
             {
-                frmmain.PrintfMsg("设置失败");
+                frmmain.PrintfMsg("获取失败");
             }
 
 
