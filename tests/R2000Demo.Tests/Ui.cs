@@ -31,6 +31,24 @@ namespace R2000Demo.Tests
         }
 
         /// <summary>
+        /// Starts the main window on a field of the given lines and opens the reader through it.
+        /// </summary>
+        public static frmmain OpenMain(params string[] field)
+        {
+            Field(field);
+            frmmain main = new frmmain();
+            main.Show();
+            Find<Button>(main, "bt_Open").PerformClick();
+            Assert.Equal("打开成功", LastMessage(main));
+            return main;
+        }
+
+        public static void Click(Control root, string name)
+        {
+            Find<Button>(root, name).PerformClick();
+        }
+
+        /// <summary>
         /// Writes a field file for the reader stand-in and points R2000_READER at it.
         /// </summary>
         public static void Field(params string[] lines)
