@@ -59,9 +59,43 @@ namespace R2000Demo.Tests
                 Assert.Equal("Open", Ui.Find<Button>(main, "bt_Open").Text);
                 Assert.Equal("Basic Settings", Ui.Find<Button>(main, "bt_BasicSet").Text);
 
+                using (FrmBasicset basic = new FrmBasicset())
+                {
+                    basic.Show();
+                    Assert.Equal("Basic Settings", basic.Text);
+                    Assert.Equal("EPC and TID", Ui.Find<GroupBox>(basic, "groupBox4").Text);
+                }
+
                 language.SelectedIndex = 0;
                 Assert.Equal(0, ReaderParams.LanguageFlag);
                 Assert.Equal("基本设置", Ui.Find<Button>(main, "bt_BasicSet").Text);
+            }
+        }
+
+        [Fact]
+        public void SettingsButtonsOpenTheDialogs()
+        {
+            using (frmmain main = new frmmain())
+            {
+                main.Show();
+                Assert.Equal(new[] { "基本设置" }, Ui.CloseModals(() => Ui.Click(main, "bt_BasicSet")));
+                // Frmtaginv has a bt_AntSet too: take the main window's own.
+                Control own = main.Controls["groupBox1"];
+                Assert.Equal(new[] { "天线设置" }, Ui.CloseModals(() => Ui.Click(own, "bt_AntSet")));
+            }
+        }
+
+        [Fact]
+        public void EscapeClosesEitherDialog()
+        {
+            using (frmmain main = new frmmain())
+            {
+                foreach (Form dialog in new Form[] { new FrmBasicset(), new FrmAntset() })
+                {
+                    dialog.Show();
+                    Ui.Call(dialog, "OnKeyPress", new KeyPressEventArgs((char)Keys.Escape));
+                    Assert.True(dialog.IsDisposed);
+                }
             }
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +48,45 @@ namespace R2000Demo.Tests
         public static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();
+        }
+
+        /// <summary>
+        /// Calls a form's own handler or method by its name.
+        /// </summary>
+        public static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Runs an action that shows a modal window, closing each new window that opens meanwhile,
+        /// and gives the captions of the windows it closed.
+        /// </summary>
+        public static List<string> CloseModals(Action action)
+        {
+            List<string> closed = new List<string>();
+            List<Form> before = new List<Form>();
+            foreach (Form form in Application.OpenForms)
+                before.Add(form);
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 200;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (!before.Contains(form))
+                        {
+                            closed.Add(form.Text);
+                            form.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return closed;
         }
 
         /// <summary>
