@@ -363,26 +363,23 @@ namespace UHFRFIDAPI
         {
             if (!Opened)
                 return 1;
-            lock (Tags)
+            for (int i = 0; i < Tags.Count; i++)
             {
-                for (int i = 0; i < Tags.Count; i++)
+                Tag tag = Tags[(NextTag + i) % Tags.Count];
+                if (tag.Ant < 1 || tag.Ant > 4 || AntPorts[tag.Ant - 1] != 1)
+                    continue;
+                NextTag = (NextTag + i + 1) % Tags.Count;
+                tag.Epc.CopyTo(epc, 0);
+                epcLen = (byte)tag.Epc.Length;
+                tidLen = 0;
+                if (EPCAndTID == 1 || FastID == 1)
                 {
-                    Tag tag = Tags[(NextTag + i) % Tags.Count];
-                    if (tag.Ant < 1 || tag.Ant > 4 || AntPorts[tag.Ant - 1] != 1)
-                        continue;
-                    NextTag = (NextTag + i + 1) % Tags.Count;
-                    tag.Epc.CopyTo(epc, 0);
-                    epcLen = (byte)tag.Epc.Length;
-                    tidLen = 0;
-                    if (EPCAndTID == 1 || FastID == 1)
-                    {
-                        tag.Tid.CopyTo(tid, 0);
-                        tidLen = (byte)tag.Tid.Length;
-                    }
-                    rssi = tag.Rssi;
-                    ant = tag.Ant;
-                    return 0;
+                    tag.Tid.CopyTo(tid, 0);
+                    tidLen = (byte)tag.Tid.Length;
                 }
+                rssi = tag.Rssi;
+                ant = tag.Ant;
+                return 0;
             }
             Thread.Sleep(timeout);
             return 1;
