@@ -280,6 +280,7 @@ namespace R2000Demo
                 listView_Disp.Items.Clear();
                 ret = UHFRFID_API.UHF_RFID_inventory_mult(0);
                 timer1.Enabled = true;
+                RevDataFrom232.IsBackground = true;
                 RevDataFrom232.Start();
             }
             else if (button_inv_mul.Text == "停止" ||button_inv_mul.Text == "Stop")

@@ -128,5 +128,14 @@ namespace R2000Demo
                 frm.ShowDialog();
             }
         }
+
+        /// <summary>
+        /// Closes the reader's port, so the reader hands no more tags to a window that is going.
+        /// </summary>
+        private void frmmain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (PortOpened)
+                UHFRFID_API.UHF_RFID_Close();
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using UHFRFIDAPI;
 using Xunit;
 
 namespace R2000Demo.Tests
@@ -44,6 +45,21 @@ namespace R2000Demo.Tests
                 Assert.Equal("关闭成功", Ui.LastMessage(main));
                 Assert.Equal("打开", open.Text);
             }
+        }
+
+        [Fact]
+        public void ClosingTheWindowWhileContinuousReadingRunsClosesThePort()
+        {
+            frmmain main = Ui.OpenMain("tag 3000AABB - -60 1");
+            Ui.Click(main, "button_inv_mul");
+            for (int i = 0; i < 30; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            main.Close();
+            Assert.True(main.IsDisposed);
+            Assert.NotEqual(0, UHFRFID_API.UHF_RFID_Close());
         }
 
         [Fact]
