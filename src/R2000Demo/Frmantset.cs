@@ -392,27 +392,8 @@ namespace R2000Demo
 
         private void bt_SetInvTimeOut_Click(object sender, EventArgs e)
         {
-            UInt16 nWorkTime = 0;
-            UInt16 nWaitTime = 0;
-            byte nFlag = 0;
-            int nRet = 0;
-            if (cB_WkDeTimeSaveFlag.Checked == true)
-                nFlag = 1;
-            else
-                nFlag = 0;
-            nWorkTime = UInt16.Parse(tB_MulInvworkTime.Text);
-            nWaitTime = UInt16.Parse(tB_MulInvDelayTime.Text);
-            nRet = UHFRFID_API.UHF_RFID_set_mulwaittime(nFlag, nWorkTime, nWaitTime);
-            if (nRet == 0)
-            {
-
-                frmmain.PrintfMsg("设置成功");
-            }
-            else
-            {
-                frmmain.PrintfMsg("设置失败");
-            }
-
+            ReaderParams.InvTimeOut = UInt16.Parse(textBox_InvTimeOut.Text);
+            frmmain.PrintfMsg("设置成功");
         }
 
         private void groupBox1_Enter(object sender, EventArgs e)

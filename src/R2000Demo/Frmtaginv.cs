@@ -338,7 +338,7 @@ namespace R2000Demo
             TidLen = 0;
             rssi = 0;
             ant = 0;
-            ret = UHFRFID_API.UHF_RFID_inventory_tag(ant_stat, EPC_data, ref EPClen, tid, ref TidLen, ref rssi, ref ant, 100);
+            ret = UHFRFID_API.UHF_RFID_inventory_tag(ant_stat, EPC_data, ref EPClen, tid, ref TidLen, ref rssi, ref ant, ReaderParams.InvTimeOut);
             if (ret == 0)       //指令成功
             {
                 EPC_str = BasicType.HEXFormatString(EPC_data, EPClen);

@@ -14,5 +14,10 @@ namespace R2000Demo
         /// The RF link list entry (0 to 3) that the basic settings dialog shows when it opens.
         /// </summary>
         public static byte Recommand = 0;
+        /// <summary>
+        /// The time-out in ms that the single inventory passes to the reader. The antenna settings
+        /// dialog sets it.
+        /// </summary>
+        public static ushort InvTimeOut = 100;
     }
 }

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Windows.Forms;
 using Xunit;
 
@@ -78,10 +79,19 @@ namespace R2000Demo.Tests
                 Assert.Equal("500", Box(antset, "tB_MulInvworkTime").Text);
                 Assert.Equal("40", Box(antset, "tB_MulInvDelayTime").Text);
 
-                int before = Ui.Messages(main).Count;
+                // The single inventory's timeout leaves the continuous times as they are.
+                Box(antset, "tB_MulInvworkTime").Text = "111";
+                Box(antset, "tB_MulInvDelayTime").Text = "222";
+                Box(antset, "textBox_InvTimeOut").Text = "300";
                 Ui.Click(antset, "bt_SetInvTimeOut");
-                Assert.Equal(before + 1, Ui.Messages(main).Count);
                 Assert.Equal("设置成功", Ui.LastMessage(main));
+                Stopwatch watch = Stopwatch.StartNew();
+                Ui.Click(main, "button_singleInv");
+                Assert.True(watch.ElapsedMilliseconds >= 300);
+                ReaderParams.InvTimeOut = 100;
+                Ui.Click(antset, "bt_MulInvDeyTimeGet");
+                Assert.Equal("500", Box(antset, "tB_MulInvworkTime").Text);
+                Assert.Equal("40", Box(antset, "tB_MulInvDelayTime").Text);
             });
         }
 
