@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 
 using UHFRFIDAPI;
 using yw_Data_Cover;
@@ -330,9 +331,9 @@ namespace R2000Demo
                  for (temp = 0; temp < FreqNum; temp++)
                 {
                    // The device values are divided by 1000 for display against the MHz label:
-                   // 922375 is shown as 922.375.
+                   // 922375 is shown as 922.375, with a dot in every culture.
                    float TempData=(float)(FreqTable[temp]/(double)1000);
-                    this.listBox1.Items.Add(TempData.ToString());
+                    this.listBox1.Items.Add(TempData.ToString(CultureInfo.InvariantCulture));
                 }
         }
 
@@ -375,9 +376,10 @@ namespace R2000Demo
                 return;
             }
             str = tB_Frequency.Text;
-            // This is only a length check. With the designer's MaxLength of 7, accepted text is 3
-            // to 7 characters, and the default "922.375" uses all 7.
-            if (str.Length < 3)
+            // With the designer's MaxLength of 7, accepted text is 3 to 7 characters, and the
+            // default "922.375" uses all 7. It must also be a number with a dot, as Set reads it.
+            float TempData;
+            if (str.Length < 3 || !float.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out TempData))
             {
                 if (0 == ReaderParams.LanguageFlag)
                 {
@@ -440,10 +442,9 @@ namespace R2000Demo
                 }
                 for (byte temp = 0; temp < temp1; temp++)
                 {
-                    // Items are only length-checked when added, so float.Parse throws
-                    // FormatException here on non-numeric text, and nothing is sent. Parsing uses
-                    // the current culture's decimal separator.
-                    TempData = float.Parse( this.listBox1.Items[temp].ToString());
+                    // Items are checked as numbers when added. The dot is the decimal separator
+                    // in every culture, as in the default "922.375".
+                    TempData = float.Parse( this.listBox1.Items[temp].ToString(), CultureInfo.InvariantCulture);
                     // This is the inverse of the display scaling in bt_GetFreqTable_Click:
                     // "922.375" is sent as 922375.
                     DAta[temp] =(uint) (TempData * 1000);

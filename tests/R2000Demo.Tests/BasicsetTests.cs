@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using UHFRFIDAPI;
 using Xunit;
@@ -64,10 +66,27 @@ namespace R2000Demo.Tests
         [Fact]
         public void HoppingTableIsAddedClearedSetAndReadBackInMHz()
         {
+            // Under a culture whose decimal separator is a comma, the dot stays the separator.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                HoppingTable();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        static void HoppingTable()
+        {
             Basicset((main, basic) =>
             {
                 ListBox table = Ui.Find<ListBox>(basic, "listBox1");
                 Ui.Click(basic, "bt_AddFreq");
+                Ui.Find<TextBox>(basic, "tB_Frequency").Text = "abc";
+                Assert.Equal(new[] { "有提示" }, Ui.CloseModals(() => Ui.Click(basic, "bt_AddFreq")));
                 Ui.Find<TextBox>(basic, "tB_Frequency").Text = "915.25";
                 Ui.Click(basic, "bt_AddFreq");
                 Assert.Equal("2", Shown(basic, "tB_FreqNum"));
