@@ -872,10 +872,13 @@ namespace R2000Demo
             // With no selection, SelectedIndex is -1, and this unchecked cast sends 255.
             Readermode = (byte)this.cmb_readerworkmode.SelectedIndex;
             DataSendmode = (byte)this.cmb_outpudata.SelectedIndex;
-            // ushort.Parse throws on empty or non-numeric text and on values over 65535, though
-            // the box accepts up to 8 digits. The label gives the unit as 0.1 s, so 10 means one
-            // second.
-            times=ushort.Parse(this.txt_invertime.Text.Trim()) ;
+            // Empty or non-numeric text and values over 65535 are refused, though the box
+            // accepts up to 8 digits. The label gives the unit as 0.1 s, so 10 means one second.
+            if (!ushort.TryParse(this.txt_invertime.Text.Trim(), out times))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
 
             Return = UHFRFID_API.UHF_RFID_Device_set_Reader_Mode( Readermode, DataSendmode, times);
             if (Return == 0)

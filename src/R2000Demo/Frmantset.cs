@@ -30,8 +30,8 @@ namespace R2000Demo
 
         /// <summary>
         /// Writes antennas 1 to 4 in that order and stops at the first failure, so antennas already
-        /// written keep their new times. An empty, non-numeric or above-65535 entry throws from
-        /// UInt16.Parse before that antenna's call.
+        /// written keep their new times. An empty, non-numeric or above-65535 entry is reported
+        /// and stops it before that antenna's call.
         /// </summary>
         private void bt_AntWorkTimeSet_Click(object sender, EventArgs e)
         {
@@ -45,7 +45,11 @@ namespace R2000Demo
 
             #region old
             //天线1
-            uiWorkTime = UInt16.Parse(tB_Ant1WorkTime.Text);
+            if (!UInt16.TryParse(tB_Ant1WorkTime.Text, out uiWorkTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             // Antenna ports are numbered 1 to 4 in the calls, not 0 to 3. The first argument is 1
             // when the save box is ticked, else 0.
             nRet = UHFRFID_API.UHF_RFID_set_ant_work_time(bSaveFlag, 0x01, uiWorkTime);
@@ -56,7 +60,11 @@ namespace R2000Demo
             }
 
             //天线2
-            uiWorkTime = UInt16.Parse(tB_Ant2WorkTime.Text);
+            if (!UInt16.TryParse(tB_Ant2WorkTime.Text, out uiWorkTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             nRet = UHFRFID_API.UHF_RFID_set_ant_work_time(bSaveFlag, 0x02, uiWorkTime);
             if (nRet != 0)
             {
@@ -65,7 +73,11 @@ namespace R2000Demo
             }
 
             //天线3
-            uiWorkTime = UInt16.Parse(tB_Ant3WorkTime.Text);
+            if (!UInt16.TryParse(tB_Ant3WorkTime.Text, out uiWorkTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             nRet = UHFRFID_API.UHF_RFID_set_ant_work_time(bSaveFlag, 0x03, uiWorkTime);
             if (nRet != 0)
             {
@@ -74,7 +86,11 @@ namespace R2000Demo
             }
 
             //天线4
-            uiWorkTime = UInt16.Parse(tB_Ant4WorkTime.Text);
+            if (!UInt16.TryParse(tB_Ant4WorkTime.Text, out uiWorkTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             nRet = UHFRFID_API.UHF_RFID_set_ant_work_time(bSaveFlag, 0x04, uiWorkTime);
             if (nRet != 0)
             {
@@ -150,7 +166,11 @@ namespace R2000Demo
                 bSaveFlag = 1;
             else
                 bSaveFlag = 0;
-            uiWorkTime = UInt16.Parse(tB_Intervaltime.Text);
+            if (!UInt16.TryParse(tB_Intervaltime.Text, out uiWorkTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             nRet = UHFRFID_API.UHF_RFID_set_ant_interval_time(bSaveFlag, uiWorkTime);
             if (nRet == 0)
             {
@@ -367,10 +387,13 @@ namespace R2000Demo
                 nFlag = 1;
             else
                 nFlag = 0;
-            // Both fields are parsed before the call, so a bad entry in either throws and nothing
-            // is sent. Each must fit 0 to 65535.
-            nWorkTime=UInt16.Parse(tB_MulInvworkTime.Text);
-            nWaitTime=UInt16.Parse(tB_MulInvDelayTime.Text);
+            // Both fields are parsed before the call, so a bad entry in either is reported and
+            // nothing is sent. Each must fit 0 to 65535.
+            if (!UInt16.TryParse(tB_MulInvworkTime.Text, out nWorkTime) || !UInt16.TryParse(tB_MulInvDelayTime.Text, out nWaitTime))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
             nRet=UHFRFID_API.UHF_RFID_set_mulwaittime(nFlag, nWorkTime, nWaitTime);
             if (nRet == 0)
             {
@@ -392,7 +415,13 @@ namespace R2000Demo
 
         private void bt_SetInvTimeOut_Click(object sender, EventArgs e)
         {
-            ReaderParams.InvTimeOut = UInt16.Parse(textBox_InvTimeOut.Text);
+            UInt16 nTimeOut = 0;
+            if (!UInt16.TryParse(textBox_InvTimeOut.Text, out nTimeOut))
+            {
+                frmmain.PrintfMsg("输入的时间有误");
+                return;
+            }
+            ReaderParams.InvTimeOut = nTimeOut;
             frmmain.PrintfMsg("设置成功");
         }
 

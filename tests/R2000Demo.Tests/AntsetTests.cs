@@ -37,6 +37,9 @@ namespace R2000Demo.Tests
                 Box(antset, "tB_Ant3WorkTime").Text = "800";
                 Ui.Click(antset, "bt_AntWorkTimeSet");
                 Assert.Equal("设置失败", Ui.LastMessage(main));
+                Box(antset, "tB_Ant1WorkTime").Text = "";
+                Ui.Click(antset, "bt_AntWorkTimeSet");
+                Assert.Equal("输入的时间有误", Ui.LastMessage(main));
 
                 Ui.Click(antset, "bt_AntWorkTimeGet");
                 Assert.Equal("700", Box(antset, "tB_Ant1WorkTime").Text);
@@ -52,6 +55,9 @@ namespace R2000Demo.Tests
             Antset((main, antset) =>
             {
                 TextBox interval = Box(antset, "tB_Intervaltime");
+                interval.Text = "";
+                Ui.Click(antset, "bt_AntIntTimeSet");
+                Assert.Equal("输入的时间有误", Ui.LastMessage(main));
                 interval.Text = "250";
                 Ui.Click(antset, "bt_AntIntTimeSet");
                 Assert.Equal("设置成功", Ui.LastMessage(main));
@@ -75,6 +81,8 @@ namespace R2000Demo.Tests
                 Assert.Equal("设置成功", Ui.LastMessage(main));
                 Box(antset, "tB_MulInvworkTime").Text = "";
                 Box(antset, "tB_MulInvDelayTime").Text = "";
+                Ui.Click(antset, "bt_MulInvDeyTimeSet");
+                Assert.Equal("输入的时间有误", Ui.LastMessage(main));
                 Ui.Click(antset, "bt_MulInvDeyTimeGet");
                 Assert.Equal("500", Box(antset, "tB_MulInvworkTime").Text);
                 Assert.Equal("40", Box(antset, "tB_MulInvDelayTime").Text);
@@ -82,6 +90,9 @@ namespace R2000Demo.Tests
                 // The single inventory's timeout leaves the continuous times as they are.
                 Box(antset, "tB_MulInvworkTime").Text = "111";
                 Box(antset, "tB_MulInvDelayTime").Text = "222";
+                Box(antset, "textBox_InvTimeOut").Text = "";
+                Ui.Click(antset, "bt_SetInvTimeOut");
+                Assert.Equal("输入的时间有误", Ui.LastMessage(main));
                 Box(antset, "textBox_InvTimeOut").Text = "300";
                 Ui.Click(antset, "bt_SetInvTimeOut");
                 Assert.Equal("设置成功", Ui.LastMessage(main));

@@ -172,6 +172,9 @@ namespace R2000Demo.Tests
             {
                 List(basic, "cmb_readerworkmode").SelectedIndex = 2;
                 List(basic, "cmb_outpudata").SelectedIndex = 5;
+                Ui.Find<TextBox>(basic, "txt_invertime").Text = "";
+                Ui.Click(basic, "button9");
+                Assert.Equal("输入的时间有误", Ui.LastMessage(main));
                 Ui.Find<TextBox>(basic, "txt_invertime").Text = "15";
                 Ui.Click(basic, "button9");
                 Assert.Equal("设置成功", Ui.LastMessage(main));
