@@ -17,7 +17,7 @@ namespace R2000Demo
         List<TagInfo> TagList = new List<TagInfo>();
         /// <summary>
         /// Holds one entry per EPC hex string. It is written by the worker thread and read and
-        /// pruned on the form's thread.
+        /// pruned on the form's thread, so both take its lock while the worker runs.
         /// </summary>
         Dictionary<string, TagInfo> m_Tags = new Dictionary<string, TagInfo>();
         /// <summary>
@@ -55,7 +55,10 @@ namespace R2000Demo
 
         private void button_clr_Click(object sender, EventArgs e)
         {
-            m_Tags.Clear();
+            lock (m_Tags)
+            {
+                m_Tags.Clear();
+            }
             listView_Disp.Items.Clear();
             lB_times.Text = "";
             // Restarts the elapsed-time display and the rate baseline along with the cleared list.
@@ -117,7 +120,10 @@ namespace R2000Demo
                         // tick still counts those reads in the rate after the row is gone.
                         RemovedTagNums += int.Parse(item.SubItems[3].Text);
                         string cur_epcid = item.SubItems[1].Text;
-                        m_Tags.Remove(cur_epcid);
+                        lock (m_Tags)
+                        {
+                            m_Tags.Remove(cur_epcid);
+                        }
                         item.Remove();
                     }
                     else   //不满足以上条
@@ -188,14 +194,17 @@ namespace R2000Demo
                     tag.readcnt = 1;
                     tag.antID = ant;
 
-                    AddTagToBuf(tag);
-                    
-                    MyInvoke mi = new MyInvoke(UpdataListViewDisp);
-                    // Passes the stored instance from m_Tags, not the fresh tag, so the row shows
-                    // the accumulated read count. BeginInvoke runs the list view update on the
-                    // form's thread, because the list view must not be touched from this worker
-                    // thread.
-                    this.BeginInvoke(mi, m_Tags[tag.epcid]);
+                    lock (m_Tags)
+                    {
+                        AddTagToBuf(tag);
+
+                        MyInvoke mi = new MyInvoke(UpdataListViewDisp);
+                        // Passes the stored instance from m_Tags, not the fresh tag, so the row shows
+                        // the accumulated read count. BeginInvoke runs the list view update on the
+                        // form's thread, because the list view must not be touched from this worker
+                        // thread.
+                        this.BeginInvoke(mi, m_Tags[tag.epcid]);
+                    }
                 }
                 if (ret == -100)
                 {
