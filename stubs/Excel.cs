@@ -1,7 +1,8 @@
 // Stand-in for Excel's interop, which needs Excel, a host program that is not on this machine.
 // It holds just what Frmtaginv.DoExport calls: an application with one sheet of cells, a new
 // workbook and SaveAs, which writes the cells to the file as text, a line a row, the cells of a
-// row separated by tabs.
+// row separated by tabs, then Close and Quit. Running counts the applications not yet quit, as
+// Excel processes left running would be.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -69,6 +70,12 @@ namespace Microsoft.Office.Interop.Excel
             }
             File.WriteAllText((string)Filename, text.ToString(), Encoding.UTF8);
         }
+
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        {
+            // The cells are the application's and nothing is written here, so nothing is left
+            // to release.
+        }
     }
 
     public class Workbooks
@@ -93,10 +100,17 @@ namespace Microsoft.Office.Interop.Excel
         public int SheetsInNewWorkbook;
         public Range Cells = new Range();
         public Workbooks Workbooks;
+        public static int Running;
 
         public Application()
         {
             Workbooks = new Workbooks(Cells);
+            Running++;
+        }
+
+        public void Quit()
+        {
+            Running--;
         }
     }
 }

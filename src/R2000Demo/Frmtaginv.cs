@@ -556,6 +556,9 @@ namespace R2000Demo
 
         private void DoExport(ListView listView, string strFileName)
         {
+            // Declared here so that finally closes the workbook and quits Excel after any export.
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
+            Microsoft.Office.Interop.Excel.Workbook workBook = null;
             try
             {
                 int rowNum = listView.Items.Count;
@@ -576,7 +579,7 @@ namespace R2000Demo
                 if (rowNum > 0)
                 {
                     //主要就是下面这几句
-                    Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
                     if (excelApp == null)
                     {
                         MessageBox.Show("无法创建excel对象，可能您的系统没有安装excel");
@@ -587,7 +590,7 @@ namespace R2000Demo
                     // Makes the new workbook start with a single sheet. The cells written below go
                     // to the active sheet.
                     excelApp.SheetsInNewWorkbook = 1;
-                    Microsoft.Office.Interop.Excel.Workbook workBook = excelApp.Workbooks.Add(true);
+                    workBook = excelApp.Workbooks.Add(true);
 
                     //将ListView的列名导入Excel表第一行
                     foreach (ColumnHeader dc in listView.Columns)
@@ -620,8 +623,6 @@ namespace R2000Demo
                         System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                         System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                         System.Reflection.Missing.Value);
-                    excelApp = null;
-                    workBook = null;
                     MessageBox.Show("Export OK!");
                 }
             }
@@ -637,6 +638,21 @@ namespace R2000Demo
                     s += "\r\nExport failed";
                 }
                 MessageBox.Show(s, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // The workbook is closed without saving again: a failed export leaves nothing to
+                // keep, and a hidden Excel would otherwise stay running.
+                if (workBook != null)
+                {
+                    workBook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+                }
+                if (excelApp != null)
+                {
+                    excelApp.Quit();
+                }
+                excelApp = null;
+                workBook = null;
             }
         }
     }

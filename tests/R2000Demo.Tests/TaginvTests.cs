@@ -187,6 +187,12 @@ namespace R2000Demo.Tests
                 Assert.Equal("标签\tEPC\tTID\t读取次数\tRSSI(dBm)\t天线号\tLast Time", lines[0]);
                 Assert.StartsWith("1\t\t3000AAAA\t", lines[1]);
                 Assert.StartsWith("2\t\t3000BBBB\t", lines[2]);
+
+                // Excel is quit after an export, and after one that fails.
+                Assert.Equal(0, Microsoft.Office.Interop.Excel.Application.Running);
+                boxes = Ui.CloseModals(() => Ui.Call(Taginv(main), "DoExport", Rows(main), Path.Combine(path, "x.xls")));
+                Assert.Equal(new[] { "ERROR" }, boxes);
+                Assert.Equal(0, Microsoft.Office.Interop.Excel.Application.Running);
             }
         }
     }
