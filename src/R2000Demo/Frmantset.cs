@@ -259,6 +259,7 @@ namespace R2000Demo
             else
             {
                 frmmain.PrintfMsg("获取失败");
+                return;
             }
                 if (m[0]==1)
                 {

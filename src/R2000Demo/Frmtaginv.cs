@@ -489,9 +489,10 @@ namespace R2000Demo
             else
             {
                 frmmain.PrintfMsg("获取失败");
+                // On failure the checkboxes keep their state.
+                return;
             }
-            // The checkboxes are set from Para even when the read failed. Para starts as all
-            // zeros, so any port it holds as 0 shows as unchecked.
+            // Any port that Para holds as 0 shows as unchecked.
             if (Para[0] == 1)
             {
 
