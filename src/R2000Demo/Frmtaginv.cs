@@ -652,8 +652,6 @@ namespace R2000Demo
                 {
                     excelApp.Quit();
                 }
-                excelApp = null;
-                workBook = null;
             }
         }
     }
